@@ -1,0 +1,7 @@
+namespace Rose.Common.BusinessLayer.Enums
+{
+    public enum MeasureType
+    {
+        Count
+    }
+}

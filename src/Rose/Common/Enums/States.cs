@@ -1,0 +1,8 @@
+namespace Rose.Common.BusinessLayer.Enums
+{
+    public enum States
+    {
+        Unchanged,
+        New
+    }
+}

@@ -1,0 +1,7 @@
+namespace Rose.Common.BusinessLayer
+{
+    public class ServerError
+    {
+        public string Message { get; set; }
+    }
+}

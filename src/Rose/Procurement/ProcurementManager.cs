@@ -1,0 +1,11 @@
+namespace Rose.Procurement.BusinessLayer
+{
+    public class ProcurementManager
+    {
+        public Vendor MakeVendorInstance() => new Vendor();
+
+        public UnitOfMeasure MakeUnitOfMeasureInstance() => new UnitOfMeasure();
+
+        public ProcurementItem MakeItemInstance() => new ProcurementItem();
+    }
+}

@@ -1,7 +1,9 @@
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using Rose.Common.BusinessLayer;
 using Rose.Task.BusinessLayer;
 using System;
 using System.Collections.Generic;
+using System.IO;
 
 namespace RosePrcUnitTest
 {
@@ -17,14 +19,17 @@ namespace RosePrcUnitTest
         [TestMethod]
         public void TransmittalTest()
         {
-            // Nothing here is asserted, so the test fails only if constructing the manager or
-            // loading the documents throws.
             DocumentManager manager = new DocumentManager();
             // The item ID is fixed, so the loaded list depends on what the data store holds for
             // this item.
             Guid procurementItemID = Guid.Parse("7bc1794c-29b2-40f7-b040-ffa425c56365");
+            DataStore.Folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            List<ServerError> errors = new List<ServerError>();
+            DataStore.Add(new TransmittalDocument { ProcurementItemID = procurementItemID, Title = "Mine" }, errors);
+            DataStore.Add(new TransmittalDocument { ProcurementItemID = Guid.NewGuid() }, errors);
             List<TransmittalDocument> list = manager.GetTransmittalDocumernts(procurementItemID);
-
+            Assert.AreEqual(1, list.Count);
+            Assert.AreEqual("Mine", list[0].Title);
         }
     }
 }

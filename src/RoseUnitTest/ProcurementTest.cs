@@ -1,7 +1,6 @@
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Rose.Common.BusinessLayer;
 using Rose.Common.BusinessLayer.Enums;
-using Rose.Common.BusinessLayer.Exceptions;
 using Rose.Procurement.BusinessLayer;
 using System.Collections.Generic;
 
@@ -31,10 +30,9 @@ namespace RoseUnitTest
                 vi.ItemInfo.ID = 0x1;
                 vi.State = States.New;
                 newVendor.VendorItems.Add(vi);
-                // Neither the returned flag nor the errors list is checked, so this test fails
-                // only when saving throws an exception.
                 bool result = newVendor.Save(ref errors);
-          
+                Assert.IsTrue(result);
+                Assert.IsTrue(DataStore.Load<VendorItem>().Exists(i => i.VendorID == newVendor.ID && i.ItemInfo.ID == 1));
         }
 
         [TestMethod]
@@ -51,6 +49,8 @@ namespace RoseUnitTest
             unit.Title = "Number";
             unit.MeasureType = MeasureType.Count;
             bool result = unit.Save(ref errors);
+            Assert.IsTrue(result);
+            Assert.AreEqual("Number", DataStore.Load<UnitOfMeasure>()[unit.ID - 1].Title);
         }
 
         [TestMethod]
@@ -58,6 +58,7 @@ namespace RoseUnitTest
         {
             ProcurementManager manager = new ProcurementManager();
             List<ServerError> errors = new List<ServerError>();
+            manager.MakeUnitOfMeasureInstance().Save(ref errors);
             ProcurementItem newItem = manager.MakeItemInstance();
             newItem.Title = "Test";
             // The unit is referenced by a fixed ID, so the result depends on the data the store
@@ -65,8 +66,13 @@ namespace RoseUnitTest
             newItem.UnitOfMeasureID = 0x1;
             newItem.Description = "Description";
 
-            // The result and errors are left unchecked, so a failed save still passes.
             bool result = newItem.Save(ref errors);
+            Assert.IsTrue(result);
+            Assert.AreEqual("Test", DataStore.Load<ProcurementItem>()[newItem.ID - 1].Title);
+            List<ServerError> missing = new List<ServerError>();
+            newItem.UnitOfMeasureID = -1;
+            Assert.IsFalse(newItem.Save(ref missing));
+            Assert.AreEqual(1, missing.Count);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace RoseUnitTest
                 // The item comes from the vendor's own factory method and is added to that
                 // vendor's VendorItems before the vendor is saved.
                 VendorItem vi = newVendor.MakeVendorItemInstance();
-                vi.ItemInfo.ID = 0x1;
+                vi.ItemInfo.ID = 1;
                 vi.State = States.New;
                 newVendor.VendorItems.Add(vi);
                 bool result = newVendor.Save(ref errors);
@@ -63,7 +63,7 @@ namespace RoseUnitTest
             newItem.Title = "Test";
             // The unit is referenced by a fixed ID, so the result depends on the data the store
             // already holds.
-            newItem.UnitOfMeasureID = 0x1;
+            newItem.UnitOfMeasureID = 1;
             newItem.Description = "Description";
 
             bool result = newItem.Save(ref errors);
